@@ -47,21 +47,21 @@ namespace PDF_AutoCut
         private void Form_export_Settings_Load(object sender, EventArgs e)
         {
             //Werte aus der Registry an die textboxen übergeben (aktuelle Werte)
-            textBox_Autostart_Ordnerüberwachung.Text = Registry.GetValue(keyName, "Autostart_Ordnerüberwachung", "").ToString();
-            textBox_DefaultSourceFolder.Text = Registry.GetValue(keyName, "DefaultSourceFolder", "").ToString();
-            textBox_DefaultTargetFolder.Text = Registry.GetValue(keyName, "DefaultTargetFolder", "").ToString();
-            textBox_Ordnerüberwachung_QR_only.Text = Registry.GetValue(keyName, "Ordnerüberwachung_QR_only", "").ToString();
-            textBox_Path_Ablage_1.Text = Registry.GetValue(keyName, "Path_Ablage_1", "").ToString();
-            textBox_Path_Ablage_2.Text = Registry.GetValue(keyName, "Path_Ablage_2", "").ToString();
-            textBox_Path_Ablage_3.Text = Registry.GetValue(keyName, "Path_Ablage_3", "").ToString();
-            textBox_Path_Ablage_erledigt.Text = Registry.GetValue(keyName, "Path_Ablage_erledigt", "").ToString();
-            textBox_Path_ScannSoftware.Text = Registry.GetValue(keyName, "Path_ScannSoftware", "").ToString();
-            textBox_Prefix.Text = Registry.GetValue(keyName, "Prefix", "").ToString();
-            textBox_Reminder.Text = Registry.GetValue(keyName, "Reminder", "").ToString();
-            textBox_Searchword.Text = Registry.GetValue(keyName, "Searchword", "").ToString();
-            textBox_Searchword_Comment.Text = Registry.GetValue(keyName, "Searchword_Comment", "").ToString();
-            textBox_Sound.Text = Registry.GetValue(keyName, "Sound", "").ToString();
-            textBox_Startbereich.Text = Registry.GetValue(keyName, "Startbereich", "").ToString();
+            textBox_Autostart_Ordnerüberwachung.Text = Registry.GetValue(keyName, "Autostart_Ordnerüberwachung", "")?.ToString();
+            textBox_DefaultSourceFolder.Text = Registry.GetValue(keyName, "DefaultSourceFolder", "")?.ToString();
+            textBox_DefaultTargetFolder.Text = Registry.GetValue(keyName, "DefaultTargetFolder", "")?.ToString();
+            textBox_Ordnerüberwachung_QR_only.Text = Registry.GetValue(keyName, "Ordnerüberwachung_QR_only", "")?.ToString();
+            textBox_Path_Ablage_1.Text = Registry.GetValue(keyName, "Path_Ablage_1", "")?.ToString();
+            textBox_Path_Ablage_2.Text = Registry.GetValue(keyName, "Path_Ablage_2", "")?.ToString();
+            textBox_Path_Ablage_3.Text = Registry.GetValue(keyName, "Path_Ablage_3", "")?.ToString();
+            textBox_Path_Ablage_erledigt.Text = Registry.GetValue(keyName, "Path_Ablage_erledigt", "")?.ToString();
+            textBox_Path_ScannSoftware.Text = Registry.GetValue(keyName, "Path_ScannSoftware", "")?.ToString();
+            textBox_Prefix.Text = Registry.GetValue(keyName, "Prefix", "")?.ToString();
+            textBox_Reminder.Text = Registry.GetValue(keyName, "Reminder", "")?.ToString();
+            textBox_Searchword.Text = Registry.GetValue(keyName, "Searchword", "")?.ToString();
+            textBox_Searchword_Comment.Text = Registry.GetValue(keyName, "Searchword_Comment", "")?.ToString();
+            textBox_Sound.Text = Registry.GetValue(keyName, "Sound", "")?.ToString();
+            textBox_Startbereich.Text = Registry.GetValue(keyName, "Startbereich", "")?.ToString();
         }
         private void Button_export_initial_Settings_Click(object sender, EventArgs e)
         {
@@ -90,63 +90,63 @@ namespace PDF_AutoCut
             {
                 // Values are read from the registry again at export time, not taken from the text
                 // boxes. They are inserted between quotes exactly as stored, with nothing escaped.
-                list_selected_settings.Add("\"Prefix\"=\"" + Registry.GetValue(keyName, "Prefix", "").ToString() + "\"");
+                list_selected_settings.Add("\"Prefix\"=\"" + Registry.GetValue(keyName, "Prefix", "")?.ToString() + "\"");
             }
             if (checkBox_reminder.Checked)
             {
-                list_selected_settings.Add("\"Reminder\"=\"" + Registry.GetValue(keyName, "Reminder", "").ToString() + "\"");
+                list_selected_settings.Add("\"Reminder\"=\"" + Registry.GetValue(keyName, "Reminder", "")?.ToString() + "\"");
             }
             if (checkBox_Autostart_Ordnerüberwachung.Checked)
             {
-                list_selected_settings.Add("\"Autostart_Ordnerüberwachung\"=\"" + Registry.GetValue(keyName, "Autostart_Ordnerüberwachung", "").ToString() + "\"");
+                list_selected_settings.Add("\"Autostart_Ordnerüberwachung\"=\"" + Registry.GetValue(keyName, "Autostart_Ordnerüberwachung", "")?.ToString() + "\"");
             }
             if (checkBox_DefaultSourceFolder.Checked)
             {
-                list_selected_settings.Add("\"DefaultSourceFolder\"=\"" + Registry.GetValue(keyName, "DefaultSourceFolder", "").ToString() + "\"");
+                list_selected_settings.Add("\"DefaultSourceFolder\"=\"" + Registry.GetValue(keyName, "DefaultSourceFolder", "")?.ToString() + "\"");
             }
             if (checkBox_DefaultTargetFolder.Checked)
             {
-                list_selected_settings.Add("\"DefaultTargetFolder\"=\"" + Registry.GetValue(keyName, "DefaultTargetFolder", "").ToString() + "\"");
+                list_selected_settings.Add("\"DefaultTargetFolder\"=\"" + Registry.GetValue(keyName, "DefaultTargetFolder", "")?.ToString() + "\"");
             }
             if (checkBox_Ordnerüberwachung_QR_only.Checked)
             {
-                list_selected_settings.Add("\"Ordnerüberwachung_QR_only\"=\"" + Registry.GetValue(keyName, "Ordnerüberwachung_QR_only", "").ToString() + "\"");
+                list_selected_settings.Add("\"Ordnerüberwachung_QR_only\"=\"" + Registry.GetValue(keyName, "Ordnerüberwachung_QR_only", "")?.ToString() + "\"");
             }
             if (checkBox_Path_Ablage_1.Checked)
             {
-                list_selected_settings.Add("\"Path_Ablage_1\"=\"" + Registry.GetValue(keyName, "Path_Ablage_1", "").ToString() + "\"");
+                list_selected_settings.Add("\"Path_Ablage_1\"=\"" + Registry.GetValue(keyName, "Path_Ablage_1", "")?.ToString() + "\"");
             }
             if (checkBox_Path_Ablage_2.Checked)
             {
-                list_selected_settings.Add("\"Path_Ablage_2\"=\"" + Registry.GetValue(keyName, "Path_Ablage_2", "").ToString() + "\"");
+                list_selected_settings.Add("\"Path_Ablage_2\"=\"" + Registry.GetValue(keyName, "Path_Ablage_2", "")?.ToString() + "\"");
             }
             if (checkBox_Path_Ablage_3.Checked)
             {
-                list_selected_settings.Add("\"Path_Ablage_3\"=\"" + Registry.GetValue(keyName, "Path_Ablage_3", "").ToString() + "\"");
+                list_selected_settings.Add("\"Path_Ablage_3\"=\"" + Registry.GetValue(keyName, "Path_Ablage_3", "")?.ToString() + "\"");
             }
             if (checkBox_Path_Ablage_erledigt.Checked)
             {
-                list_selected_settings.Add("\"Path_Ablage_erledigt\"=\"" + Registry.GetValue(keyName, "Path_Ablage_erledigt", "").ToString() + "\"");
+                list_selected_settings.Add("\"Path_Ablage_erledigt\"=\"" + Registry.GetValue(keyName, "Path_Ablage_erledigt", "")?.ToString() + "\"");
             }
             if (checkBox_Path_ScannSoftware.Checked)
             {
-                list_selected_settings.Add("\"Path_ScannSoftware\"=\"" + Registry.GetValue(keyName, "Path_ScannSoftware", "").ToString() + "\"");
+                list_selected_settings.Add("\"Path_ScannSoftware\"=\"" + Registry.GetValue(keyName, "Path_ScannSoftware", "")?.ToString() + "\"");
             }
             if (checkBox_Searchword.Checked)
             {
-                list_selected_settings.Add("\"Searchword\"=\"" + Registry.GetValue(keyName, "Searchword", "").ToString() + "\"");
+                list_selected_settings.Add("\"Searchword\"=\"" + Registry.GetValue(keyName, "Searchword", "")?.ToString() + "\"");
             }
             if (checkBox_Searchword_Comment.Checked)
             {
-                list_selected_settings.Add("\"Searchword_Comment\"=\"" + Registry.GetValue(keyName, "Searchword_Comment", "").ToString() + "\"");
+                list_selected_settings.Add("\"Searchword_Comment\"=\"" + Registry.GetValue(keyName, "Searchword_Comment", "")?.ToString() + "\"");
             }
             if (checkBox_Sound.Checked)
             {
-                list_selected_settings.Add("\"Sound\"=\"" + Registry.GetValue(keyName, "Sound", "").ToString() + "\"");
+                list_selected_settings.Add("\"Sound\"=\"" + Registry.GetValue(keyName, "Sound", "")?.ToString() + "\"");
             }
             if (checkBox_Startbereich.Checked)
             {
-                list_selected_settings.Add("\"Startbereich\"=\"" + Registry.GetValue(keyName, "Startbereich", "").ToString() + "\"");
+                list_selected_settings.Add("\"Startbereich\"=\"" + Registry.GetValue(keyName, "Startbereich", "")?.ToString() + "\"");
             }
 
             return list_selected_settings;
